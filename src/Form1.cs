@@ -58,6 +58,11 @@ namespace LaserMarkerSample
             }
             catch (Exception ex)
             {
+                if (_ctrl != null)
+                {
+                    _ws.Controllers.Remove(_ctrl.Index);
+                    _ctrl = null;
+                }
                 MessageBox.Show(this, ex.Message);
                 return;
             }
