@@ -58,11 +58,7 @@ namespace LaserMarkerSample
             }
             catch (Exception ex)
             {
-                if (_ctrl != null)
-                {
-                    _ws.Controllers.Remove(_ctrl.Index);
-                    _ctrl = null;
-                }
+                _btnDisconnect_Click(sender, e);
                 MessageBox.Show(this, ex.Message);
                 return;
             }
